@@ -25,3 +25,12 @@ public enum ConnectionState
     Reconnecting,
     Error
 }
+
+/// <summary>
+/// Byte counts reported through TrafficUpdated.
+/// </summary>
+public class TrafficStats
+{
+    public long UploadBytes { get; set; }
+    public long DownloadBytes { get; set; }
+}
