@@ -7,8 +7,5 @@ public class ServerConfig
 {
     public string Address { get; set; } = "";
     public int Port { get; set; }
-    /// <summary>
-    /// The user id the server accepts.
-    /// </summary>
     public string UserId { get; set; } = "";
 }
